@@ -1,4 +1,4 @@
-<%@ Page Title="Tạo QR" Language="C#" MasterPageFile="~/Site.Master" CodeBehind="_Default.aspx.cs" Inherits="Tao_QR._Default" %>
+<%@ Page Language="C#" MasterPageFile="~/Site.Master" CodeBehind="_Default.aspx.cs" Inherits="Tao_QR._Default" %>
 <asp:Content ContentPlaceHolderID="MainContent" runat="server">
     <asp:TextBox ID="txtgen" runat="server" />
     <asp:Button ID="btntaoLai" runat="server" Text="Tạo lại" OnClick="btntaoLai_Click" />
