@@ -20,10 +20,10 @@ namespace Tao_QR
             {
                 String path = Request.Url.AbsolutePath;
                 String[] parts = path.Split('/');
-                String last_part = parts[parts.Length - 1];
-                // The bare page address ends in "Default" or in an empty segment after a trailing
-                // slash; both mean no text was given, so no image is made.
-                if (last_part == "Default" || String.IsNullOrEmpty(last_part))
+                String last_part = Uri.UnescapeDataString(parts[parts.Length - 1]);
+                // The bare page address ends in "Default", "Default.aspx" or in an empty segment
+                // after a trailing slash; all mean no text was given, so no image is made.
+                if (last_part == "Default" || last_part == "Default.aspx" || String.IsNullOrEmpty(last_part))
                 { }
                 else
                 {
@@ -32,15 +32,17 @@ namespace Tao_QR
                     txtgen.Text = last_part;
                     var write = new BarcodeWriter();
                     write.Format = BarcodeFormat.QR_CODE;
-                    write.Options = new ZXing.Common.EncodingOptions
+                    write.Options = new ZXing.QrCode.QrCodeEncodingOptions
                     {
                         Height = 200,
                         Width = 200,
-                        Margin = 0
+                        Margin = 0,
+                        CharacterSet = "UTF-8"
                     };
                     Bitmap result = write.Write(last_part);
                     MemoryStream ms = new MemoryStream();
                     result.Save(ms, ImageFormat.Png);
+                    result.Dispose();
                     byte[] byteImage = ms.ToArray();
                     // The PNG is embedded as a data URI, so no file is written and no second
                     // request is needed.
@@ -57,21 +59,24 @@ namespace Tao_QR
             if (String.IsNullOrWhiteSpace(txtgen.Text))
             {
                 Image1.ImageUrl = null;
+                done.InnerText = "";
             }
             else
             {
                 var write = new BarcodeWriter();
                 write.Format = BarcodeFormat.QR_CODE;
-                write.Options = new ZXing.Common.EncodingOptions
+                write.Options = new ZXing.QrCode.QrCodeEncodingOptions
                 {
                     Height = 200,
                     Width = 200,
-                    Margin = 0
+                    Margin = 0,
+                    CharacterSet = "UTF-8"
                 };
                 // Trimmed so surrounding spaces do not change the code.
                 Bitmap result = write.Write(txtgen.Text.Trim());
                 MemoryStream ms = new MemoryStream();
                 result.Save(ms, ImageFormat.Png);
+                result.Dispose();
                 byte[] byteImage = ms.ToArray();
                 Image1.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(byteImage);
                 done.InnerText = "Hoàn thành!";
